@@ -12,8 +12,8 @@ namespace ENCX {
     /// The sinks advised on a source, called through dispatch ID 1.
     /// </summary>
     public class Sinks<TSink> : List<TSink> {
+        static readonly MethodInfo method = typeof(TSink).GetMethods().Single(m => m.GetCustomAttribute<DispIdAttribute>()?.Value == 1);
         public void Call(params object[] args) {
-            var method = typeof(TSink).GetMethods().Single(m => m.GetCustomAttribute<DispIdAttribute>()?.Value == 1);
             foreach (var sink in this) method.Invoke(sink, args);
         }
     }
