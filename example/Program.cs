@@ -4,7 +4,6 @@
 namespace ENCX {
     using System;
     using System.Collections.Generic;
-    using System.Linq;
     /// <summary>
     /// A sink of the catalogues and the drawing, beside a handler of each event.
     /// </summary>
@@ -34,12 +33,12 @@ namespace ENCX {
                 Console.WriteLine($"draw (handler): hDC {hDC}, {action}, layer {layer}");
             var layers = new List<byte>();
             foreach (var a in args) {
-                if (!a.All(char.IsAsciiDigit)) {
+                if (byte.TryParse(a, out var layer)) layers.Add(layer);
+                else {
                     s57.Add(a);
                     vpf.Add(a);
                     ras.Add(a);
-                } else if (byte.TryParse(a, out var layer)) layers.Add(layer);
-                else Console.WriteLine($"layer {a} left out: layers run from 0 to 255");
+                }
             }
             draw.Draw(1, new ProductAndUsage(), layers.ToArray());
         }
