@@ -13,7 +13,7 @@ namespace ENCX {
     /// </summary>
     [ComImport()]
     [Guid("CB25F5FC-7CB6-11E1-8889-0024E84637BE")]
-    [TypeLibType((short)4112)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IS57CatalogueObserverEvents {
         /// <summary>

@@ -13,7 +13,7 @@ namespace ENCX {
     /// The S57 Draw Events Interface
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)4112)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("CB25F655-7CB6-11E1-8889-0024E84637BE")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IS57DrawEvents {

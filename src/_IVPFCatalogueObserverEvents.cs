@@ -10,7 +10,7 @@ namespace ENCX {
     using System.Runtime.CompilerServices;
     [ComImport()]
     [Guid("CB25F6A4-7CB6-11E1-8889-0024E84637BE")]
-    [TypeLibType((short)4112)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IVPFCatalogueObserverEvents {
         /// <summary>
